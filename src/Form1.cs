@@ -553,13 +553,14 @@ namespace WindowsApplication1
 
         private void LinkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // This opens the donation address in the default browser through the shell.
-            Process.Start("https://www.paypal.com/au/cgi-bin/webscr?cmd=_xclick&business=owner@maker.example&item_name=Password Vault Donation&currency_code=AUD&notify_url=http://www.ads.example/appz/ipn.php");
+            // This opens the donation address in the default browser through xdg-open, which Mono
+            // does not call for an address itself. The quotes keep the address one argument.
+            Process.Start("xdg-open", "\"https://www.paypal.com/au/cgi-bin/webscr?cmd=_xclick&business=owner@maker.example&item_name=Password Vault Donation&currency_code=AUD&notify_url=http://www.ads.example/appz/ipn.php\"");
         }
 
         private void LinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Process.Start("http://vendor.example");
+            Process.Start("xdg-open", "http://vendor.example");
         }
 
         private void LinkLabel3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -16,7 +16,7 @@ namespace WindowsApplication1
 
         private ADODB.Connection Conn;
         private ADODB.Recordset Rec;
-        private string addnote;
+        private string addnote = "";
 
         private void Form2_FormClosing(object sender, FormClosingEventArgs e)
         {
