@@ -425,12 +425,13 @@ namespace WindowsApplication1
 
             // When the stored database path does not exist, the user picks a file, that choice is
             // saved as the new location and the connection is opened, but the entry list is left
-            // empty in this branch.
+            // empty in this branch. Cancelling the choice ends the program.
             if (!File.Exists(MySettingsProperty.Settings.UserDatabaseLocation))
             {
                 MessageBox.Show("Database not found", "Password Vault says");
                 OpenFileDialog1.Title = "Select Data Base Location";
-                OpenFileDialog1.ShowDialog();
+                if (OpenFileDialog1.ShowDialog() != DialogResult.OK)
+                    ProjectData.EndApp();
                 MySettingsProperty.Settings.UserDatabaseLocation = OpenFileDialog1.FileName;
                 MySettingsProperty.Settings.Save();
                 Conn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data source=" + MySettingsProperty.Settings.UserDatabaseLocation + ";Jet OLEDB:Database Password=DATABASE_PASSWORD_PLACEHOLDER;";
@@ -503,13 +504,17 @@ namespace WindowsApplication1
         /// <summary>
         /// The whole note is written back on every key release, so edits are saved as the user
         /// types and there is no separate save step. Only the first row with the selected name is
-        /// updated.
+        /// updated, and nothing is written when no entry is picked.
         /// </summary>
         private void RichTextBox1_KeyUp(object sender, KeyEventArgs e)
         {
             Rec.Open("SELECT * FROM Passwords where Name='" + SqlText(ComboBox1.SelectedItem) + "'", Conn, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockOptimistic);
-            Rec.Fields["Notes"].Value = RichTextBox1.Text;
-            Rec.Update();
+            if (!Rec.EOF)
+            {
+                Rec.Fields["Notes"].Value = RichTextBox1.Text;
+                Rec.Update();
+            }
+
             Rec.Close();
         }
 

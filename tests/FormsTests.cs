@@ -126,7 +126,10 @@ namespace WindowsApplication1.Tests
         public void EditedNotesAreSavedAtEachKeyRelease()
         {
             var form = Start();
+            form.RichTextBox1.Text = "no entry picked";
+            Raise(form.RichTextBox1, "OnKeyUp", new KeyEventArgs(Keys.D));
             Pick(form, "Zeta");
+            Assert.Equal("notes of Zeta", form.RichTextBox1.Text);
             form.RichTextBox1.Text = "changed";
             Raise(form.RichTextBox1, "OnKeyUp", new KeyEventArgs(Keys.D));
             form.Dispose();
