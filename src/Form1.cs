@@ -6,7 +6,6 @@ using System.IO;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using WindowsApplication1.My;
-using WindowsApplication1.My.Resources;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -390,10 +389,8 @@ namespace WindowsApplication1
         /// </summary>
         private void CheckInstanceOfApp()
         {
-            string text = Process.GetCurrentProcess().MainModule.ModuleName;
-            string processName = System.IO.Path.GetFileNameWithoutExtension(text);
-            Process[] processesByName = Process.GetProcessesByName(processName);
-            if (processesByName.Length > 1)
+            string processName = Path.GetFileNameWithoutExtension(Process.GetCurrentProcess().MainModule.ModuleName);
+            if (Process.GetProcessesByName(processName).Length > 1)
             {
                 MessageBox.Show("This application is already running.", "Password Vault says");
                 ProjectData.EndApp();
@@ -418,7 +415,7 @@ namespace WindowsApplication1
         private void Form1_Load(object sender, EventArgs e)
         {
             CheckInstanceOfApp();
-            if (MySettingsProperty.Settings.Userpassenable == Enabled)
+            if (MySettingsProperty.Settings.Userpassenable)
             {
                 MyProject.Forms.Form4.ShowDialog();
             }
@@ -456,11 +453,11 @@ namespace WindowsApplication1
 
         private void ComboBox1_KeyUp(object sender, KeyEventArgs e)
         {
-            // Key codes 40 and 38 are Down and Up, which only open the list, and 13 is Enter,
-            // which closes it. Any other key rebuilds the list.
-            if ((e.KeyValue == 40) | (e.KeyValue == 38))
+            // Down and Up only open the list, and Enter closes it. Any other key rebuilds the
+            // list.
+            if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up)
                 ComboBox1.DroppedDown = true;
-            else if (e.KeyValue == 13)
+            else if (e.KeyCode == Keys.Enter)
                 ComboBox1.DroppedDown = false;
             else
             {

@@ -81,7 +81,3 @@ namespace WindowsApplication1.My
         internal static MySettings Settings => MySettings.Default;
     }
 }
-
-namespace WindowsApplication1.My.Resources
-{
-}
