@@ -1,6 +1,3 @@
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
-
 namespace WindowsApplication1
 {
 	
@@ -49,7 +46,7 @@ namespace WindowsApplication1
 		{
 			try
 			{
-				if (disposing && components is object)
+				if (disposing && components != null)
 				{
 					components.Dispose();
 				}
@@ -191,7 +188,7 @@ namespace WindowsApplication1
 			// Label7
 			// 
 			Label7.AutoSize = true;
-			Label7.Font = new System.Drawing.Font("Verdana", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+			Label7.Font = new System.Drawing.Font("Verdana", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			Label7.Location = new System.Drawing.Point(1, 9);
 			Label7.Name = "Label7";
 			Label7.Size = new System.Drawing.Size(297, 23);
@@ -256,16 +253,16 @@ namespace WindowsApplication1
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler obj = Button1_Click;
-				if (_Button1 is object)
+				global::System.EventHandler eventHandler = Button1_Click;
+				if (_Button1 != null)
 				{
-					_Button1.Click -= obj;
+					_Button1.Click -= eventHandler;
 				}
 
 				_Button1 = value;
-				if (_Button1 is object)
+				if (_Button1 != null)
 				{
-					_Button1.Click += obj;
+					_Button1.Click += eventHandler;
 				}
 			}
 		}

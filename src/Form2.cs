@@ -66,7 +66,7 @@ namespace WindowsApplication1
             Rec.Open("SELECT * FROM Passwords ORDER by Name", Conn, ADODB.CursorTypeEnum.adOpenDynamic, ADODB.LockTypeEnum.adLockOptimistic);
             while (!Rec.EOF)
             {
-                _ = My.MyProject.Forms.Form1.ComboBox1.Items.Add(Rec.Fields["Name"].Value);
+                My.MyProject.Forms.Form1.ComboBox1.Items.Add(Rec.Fields["Name"].Value);
                 Rec.MoveNext();
             }
 
